@@ -702,7 +702,7 @@ namespace WindowsFormsApp1
                         item.SubItems.Add(result.Members["ClientAddress"].Value.ToString());
                         item.SubItems.Add(result.Members["ClientPlatform"].Value.ToString());
                         item.SubItems.Add(result.Members["ClientName"].Value.ToString());
-                        if (result.Members["ReceiverName"] != null)
+                        if (result.Members["ReceiverName"] == null)
                         {
                             item.SubItems.Add("--");
                         }
@@ -710,7 +710,7 @@ namespace WindowsFormsApp1
                         {
                             item.SubItems.Add(result.Members["ReceiverName"].Value.ToString());
                         }
-                        if (result.Members["ReceiverIPAddress"] != null)
+                        if (result.Members["ReceiverIPAddress"] == null)
                         {
                             item.SubItems.Add("--");
                         }
