@@ -59,7 +59,8 @@ namespace WindowsFormsApp1
 
             /// <summary>
             /// 1 means both probes to the selected server succeeded. 2 means port 135 or port 445
-            /// did not answer within one second, and the process and GPO queries are skipped.
+            /// did not answer within one second or refused the connection, and the process and GPO
+            /// queries are skipped.
             /// </summary>
             public static int TCP135 = 1;
 
@@ -176,7 +177,7 @@ namespace WindowsFormsApp1
                         item.SubItems.Add(result.Members["ClientAddress"].Value.ToString());
                         item.SubItems.Add(result.Members["ClientPlatform"].Value.ToString());
                         item.SubItems.Add(result.Members["ClientName"].Value.ToString());
-                        if (result.Members["ReceiverName"] != null)
+                        if (result.Members["ReceiverName"] == null)
                         {
                             item.SubItems.Add("--");
                         }
@@ -184,7 +185,7 @@ namespace WindowsFormsApp1
                         {
                             item.SubItems.Add(result.Members["ReceiverName"].Value.ToString());
                         }
-                        if (result.Members["ReceiverIPAddress"] != null)
+                        if (result.Members["ReceiverIPAddress"] == null)
                         {
                             item.SubItems.Add("--");
                         }
@@ -360,8 +361,10 @@ namespace WindowsFormsApp1
 
 
                 // The reverse DNS lookup runs off the UI thread so a slow resolver does not freeze
-                // the form. Any failure is swallowed and leaves "no dns record found" in place.
-                new Thread(() => { try { var host = Dns.GetHostEntry(textBoxConnectedViaIP.Text); var ip = host.HostName; Control.CheckForIllegalCrossThreadCalls = false; textBoxConnectViaHost.Text = ip; Console.WriteLine("resolve :"+ip); } catch { } }).Start();
+                // the form, and the name found is written back on the UI thread. Any failure is
+                // swallowed and leaves "no dns record found" in place.
+                string connectedViaIP = textBoxConnectedViaIP.Text;
+                new Thread(() => { try { var host = Dns.GetHostEntry(connectedViaIP); var ip = host.HostName; textBoxConnectViaHost.BeginInvoke((Action)(() => textBoxConnectViaHost.Text = ip)); Console.WriteLine("resolve :"+ip); } catch { } }).Start();
 
 
                 listViewProcessUsr.Items.Clear();
@@ -374,9 +377,18 @@ namespace WindowsFormsApp1
                     int port = 135;
                     TimeSpan tout = TimeSpan.FromSeconds(1);
 
-                    TcpClient C = new TcpClient();
-                    if (!C.ConnectAsync(hostname, port).Wait(tout))
+                    // The probe is the client of the using block, so it is closed when done.
+                    TcpClient C = client;
+                    try
                     {
+                        if (!C.ConnectAsync(hostname, port).Wait(tout))
+                        {
+                            Globals.TCP135 = 2;
+                        }
+                    }
+                    catch (AggregateException)
+                    {
+                        // A refused connection or a host name that does not resolve.
                         Globals.TCP135 = 2;
                     }
                     client.Close();
@@ -389,8 +401,16 @@ namespace WindowsFormsApp1
                     int port = 445;
                     TimeSpan tout = TimeSpan.FromSeconds(1);
 
-                    TcpClient C = new TcpClient();
-                    if (!C.ConnectAsync(hostname, port).Wait(tout))
+                    TcpClient C = client;
+                    try
+                    {
+                        if (!C.ConnectAsync(hostname, port).Wait(tout))
+                        {
+                            Console.WriteLine("Port Closed");
+                            Globals.TCP135 = 2;
+                        }
+                    }
+                    catch (AggregateException)
                     {
                         Console.WriteLine("Port Closed");
                         Globals.TCP135 = 2;
@@ -414,13 +434,12 @@ namespace WindowsFormsApp1
 
                     // The 64-bit registry view is opened on the session host. Session subkeys
                     // under Software\citrix\ICA\session are matched against the broker's
-                    // SessionKey to find the Windows session id.
-                    RegistryKey remoteKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Globals.XaServer.Split('\\')[1], RegistryView.Registry64);
-                    RegistryKey sessionKey = remoteKey.OpenSubKey(@"Software\citrix\ICA\session", false);
-
+                    // SessionKey to find the Windows session id. Each key is closed when done.
+                    using (RegistryKey remoteKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Globals.XaServer.Split('\\')[1], RegistryView.Registry64))
+                    using (RegistryKey sessionKey = remoteKey.OpenSubKey(@"Software\citrix\ICA\session", false))
                     foreach (string key in sessionKey.GetSubKeyNames())
                     {
-                        RegistryKey keyquery = sessionKey.OpenSubKey(key + @"\Connection");
+                        using (RegistryKey keyquery = sessionKey.OpenSubKey(key + @"\Connection"))
                         if (keyquery != null)
                         {
                             Globals.UserSessionkeyAfter = (string)keyquery.GetValue("CtxSessionKey");
@@ -687,9 +706,9 @@ namespace WindowsFormsApp1
 
                         var item = new ListViewItem(result.Members["UserName"].Value.ToString());
                         string AppInuse = result.Members["ApplicationsInUse"].Value.ToString();
-                        // Keeps only the text after the last '\' of the joined application list,
-                        // so "DG\Word" shows as "Word".
-                        string appInuse = AppInuse.Split('\\').Last(); ;
+                        // Keeps only the text after the last '\' of each application in the joined
+                        // list, so "DG\Word; DG\Excel" shows as "Word; Excel".
+                        string appInuse = String.Join("; ", AppInuse.Split(new[] { "; " }, StringSplitOptions.None).Select(app => app.Split('\\').Last()));
                         item.SubItems.Add(appInuse);
                         item.SubItems.Add(result.Members["StartTime"].Value.ToString());
                         item.SubItems.Add(result.Members["EstablishmentTime"].Value.ToString());
@@ -897,7 +916,7 @@ namespace WindowsFormsApp1
 
             string ProcessPid = "";
             
-            ProcessPid = listViewProcessUsr.SelectedItems[0].SubItems[2].Text;   
+            ProcessPid = listViewProcessUsr.SelectedItems[0].SubItems.Count > 2 ? listViewProcessUsr.SelectedItems[0].SubItems[2].Text : "";
             uint pidValue;
             // Only a numeric PID reaches the WQL text, so the list cell cannot inject extra query
             // syntax.
@@ -1082,8 +1101,8 @@ namespace WindowsFormsApp1
             {
  
                 // Column 2 holds the PID for the process dialog to read. Braces are stripped so
-                // the value is the bare number.
-                Globals.GProcessId = listViewProcessUsr.SelectedItems[0].SubItems[2].Text;
+                // the value is the bare number. The "135 closed" and "Error" rows have no PID.
+                Globals.GProcessId = listViewProcessUsr.SelectedItems[0].SubItems.Count > 2 ? listViewProcessUsr.SelectedItems[0].SubItems[2].Text : "";
                 Globals.GProcessId = Globals.GProcessId.Replace("{", "");
                 Globals.GProcessId = Globals.GProcessId.Replace("}", "");
 

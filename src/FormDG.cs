@@ -47,6 +47,7 @@ namespace WindowsFormsApp1
             textBoxDgName.Text = Form1.Globals.DgName;
             Runspace runspace = RunspaceFactory.CreateRunspace();
             runspace.Open();
+            using (runspace)
             using (PowerShell PowerShellInstance = PowerShell.Create())
             {
                 PowerShellInstance.Runspace = runspace;
@@ -64,6 +65,7 @@ namespace WindowsFormsApp1
 
                 Collection<PSObject> PSOutput = PowerShellInstance.Invoke();
                 //PSOutput: Citrix.Broker.Admin.SDK.DesktopGroup   //pour connaitre l'objet output
+                FormDG.Globals.DGUid = "0";
 
                 foreach (var VarPSObjet in PSOutput)
                 {
@@ -98,8 +100,8 @@ namespace WindowsFormsApp1
                     }
 
                     // The Uid must be stored here, before the next two queries, because they
-                    // filter applications and machines by it. If no group is returned, it keeps
-                    // its previous value, which starts as "0".
+                    // filter applications and machines by it. If no group is returned, it stays
+                    // "0", which no group has, so no applications or machines are listed.
                     FormDG.Globals.DGUid = VarPSObjet.Members["Uid"].Value.ToString();
                     textBoxEnabled.Text = VarPSObjet.Members["Enabled"].Value.ToString();
                     // inactif rouge; actif vert

@@ -24,7 +24,7 @@ namespace System.Management.Automation.Runspaces
     }
 
     /// <summary> Holds the variables that every script of a pipeline run in it can read. </summary>
-    public class Runspace
+    public class Runspace : IDisposable
     {
         public Runspace()
         {
@@ -38,6 +38,10 @@ namespace System.Management.Automation.Runspaces
         }
 
         public void Close()
+        {
+        }
+
+        public void Dispose()
         {
         }
     }

@@ -12,7 +12,7 @@ using Microsoft.Win32;
 
 namespace WindowsFormsApp1
 {
-    public sealed class RegistryKey
+    public sealed class RegistryKey : IDisposable
     {
         private readonly Dictionary<string, object> keys;
         private readonly string name;
@@ -54,6 +54,11 @@ namespace WindowsFormsApp1
         {
             var values = HostData.Find(keys, this.name) as Dictionary<string, object>;
             return values == null ? null : HostData.Find(values, name);
+        }
+
+        /// <summary> Nothing to release: each key only names a part of the host's data. </summary>
+        public void Dispose()
+        {
         }
 
         public override string ToString()

@@ -105,6 +105,7 @@ namespace WindowsFormsApp1.Tests
                 var rows = Get<ListView>(form, "listViewUsr").Items.Cast<ListViewItem>().ToList();
                 Assert.Equal(new[] { "DOM\\jsmith", "DOM\\smithers" }, rows.Select(row => row.Text));
                 Assert.Equal("2", Get<TextBox>(form, "textBoxSessionCount").Text);
+                Assert.Equal("Word; Excel", rows[0].SubItems[1].Text);
                 // Receiver name and address show the broker's values, blank where it has none.
                 Assert.Equal("PC-JSMITH", rows[0].SubItems[11].Text);
                 Assert.Equal("10.0.0.51", rows[0].SubItems[12].Text);
@@ -151,7 +152,8 @@ namespace WindowsFormsApp1.Tests
                 Assert.Equal("DG-Office", Get<TextBox>(form, "textBoxDesktopGroupName").Text);
                 Assert.Equal(102, Form1.Globals.UserUid);
                 TextBox host = Get<TextBox>(form, "textBoxConnectViaHost");
-                WaitUntil(() => host.Text == "localhost");
+                // The name found is written back through the message loop.
+                WaitUntil(() => { Application.DoEvents(); return host.Text == "localhost"; });
                 Assert.Equal("localhost", host.Text);
             }
         }

@@ -43,6 +43,16 @@ namespace WindowsFormsApp1.Tests
                 session.Selected = false;
                 session.Selected = true;
                 Assert.Equal(new[] { "Error" }, Processes(form));
+
+                // A server that refuses port 135: the port shows closed, and its row has no
+                // process to select or kill.
+                File.WriteAllText(harness.SiteFile, File.ReadAllText(harness.SiteFile).Replace("DOM\\\\localhost", "DOM\\\\127.0.0.2"));
+                Click(Get<Control>(form, "pictureBox6"));
+                Get<ListView>(form, "listViewUsr").Items[0].Selected = true;
+                Assert.Equal(new[] { "TCP  135 closed" }, Processes(form));
+                Get<ListView>(form, "listViewProcessUsr").Items[0].Selected = true;
+                Click(Get<Control>(form, "pictureBox8"));
+                Assert.Equal(new[] { "TCP  135 closed" }, Processes(form));
             }
         }
 
