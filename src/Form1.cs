@@ -229,10 +229,7 @@ namespace WindowsFormsApp1
             
             // Path.Combine with one element just returns the roaming AppData folder. The
             // controller list is kept per user beneath it.
-            String ZalveFenFilePath = Path.Combine(new String[]
-               {
-                Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
-               });
+            String ZalveFenFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
             String ZalveFenFinalPath = ZalveFenFilePath + @"\ctxblog\XenAppUsr";
             Globals.pathZalvefenFile = ZalveFenFinalPath + @"\XenAppUsr7x.txt";
             // The file holds one controller name per line. It is created empty on first run, and
@@ -377,11 +374,9 @@ namespace WindowsFormsApp1
                     int port = 135;
                     TimeSpan tout = TimeSpan.FromSeconds(1);
 
-                    // The probe is the client of the using block, so it is closed when done.
-                    TcpClient C = client;
                     try
                     {
-                        if (!C.ConnectAsync(hostname, port).Wait(tout))
+                        if (!client.ConnectAsync(hostname, port).Wait(tout))
                         {
                             Globals.TCP135 = 2;
                         }
@@ -401,10 +396,9 @@ namespace WindowsFormsApp1
                     int port = 445;
                     TimeSpan tout = TimeSpan.FromSeconds(1);
 
-                    TcpClient C = client;
                     try
                     {
-                        if (!C.ConnectAsync(hostname, port).Wait(tout))
+                        if (!client.ConnectAsync(hostname, port).Wait(tout))
                         {
                             Console.WriteLine("Port Closed");
                             Globals.TCP135 = 2;
@@ -450,15 +444,14 @@ namespace WindowsFormsApp1
                             Globals.UserSessionkeyAfter = Globals.UserSessionkeyAfter.Replace("}", "");
                             if (Globals.UserSessionkeyAfter.Equals(Globals.UserSessionkey, StringComparison.CurrentCultureIgnoreCase))
                             {
-                                string test = keyquery.ToString();
+                                string keyName = keyquery.ToString();
                                 // The key name reads
                                 // "HKEY_LOCAL_MACHINE\Software\citrix\ICA\session\3\Connection".
                                 // Splitting on '\' puts the session id "3" at index 5.
-                                string testa = test.Split('\\')[5];
-                                Globals.UserSessionId = testa;
+                                Globals.UserSessionId = keyName.Split('\\')[5];
                                 Globals.UserSessionkeyAfter = Globals.UserSessionkeyAfter.Replace("{", "");
 
-                                ManagementScope scope = new ManagementScope(string.Format(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\CIMV2", "."), null);
+                                ManagementScope scope = new ManagementScope(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\CIMV2", null);
                                 scope.Connect();
                                 // Lists every process in that Windows session. The id comes from a
                                 // registry subkey name, and the count shown afterwards is the
@@ -606,7 +599,7 @@ namespace WindowsFormsApp1
             try
             {
 
-                ManagementScope scope = new ManagementScope(string.Format(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\rsop\user\" + Globals.UserSid, "."), null);
+                ManagementScope scope = new ManagementScope(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\rsop\user\" + Globals.UserSid, null);
                 scope.Connect();
                 // RSOP_GPO lists the group policy objects applied to that user on the session
                 // host. The count shown afterwards is the number of rows returned.
@@ -649,7 +642,7 @@ namespace WindowsFormsApp1
             // message loop, so this form stays responsive. The background worker hides the loading
             // image once that window reports it has fully loaded, or after about 10 seconds.
             Form frm = Application.OpenForms["Server"];
-            if (frm is Server aTextNote)
+            if (frm is Server)
             {
                 Console.WriteLine("already open Server");
                 return;
@@ -772,7 +765,7 @@ namespace WindowsFormsApp1
         {
             
             Form frm = Application.OpenForms["FormDG"];
-            if (frm is FormDG aTextNote)
+            if (frm is FormDG)
             {
                 return;
             }
@@ -875,7 +868,7 @@ namespace WindowsFormsApp1
             if (!String.IsNullOrWhiteSpace(textBoxFarmName.Text))
             {
                 Form frm = Application.OpenForms["FormFarm"];
-                if (frm is FormFarm aTextNote)
+                if (frm is FormFarm)
                 {
                     Console.WriteLine("already open Server");
                     return;
@@ -924,7 +917,7 @@ namespace WindowsFormsApp1
             {
                 return;
             }
-            ManagementScope scope = new ManagementScope(string.Format(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\cimv2", new object[0]), null);
+            ManagementScope scope = new ManagementScope(@"\\" + Globals.XaServer.Split('\\')[1] + @"\root\cimv2", null);
             scope.Connect();
             ObjectQuery query = new ObjectQuery("SELECT * FROM Win32_Process where ProcessId ='" + pidValue + "'");
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
@@ -1017,7 +1010,7 @@ namespace WindowsFormsApp1
             {
                 Thread.Sleep(200);
                 Form frm = Application.OpenForms["Server"];
-                if (frm is Server aTextNote)
+                if (frm is Server)
                 {
                     if(Server.Globals.SrvFullLoad == "True")
                     return;
@@ -1036,7 +1029,7 @@ namespace WindowsFormsApp1
             {
                 Thread.Sleep(200);
                 Form frm = Application.OpenForms["FormDG"];
-                if (frm is FormDG aTextNote)
+                if (frm is FormDG)
                 {
                     if (FormDG.Globals.DGFullLoad == "True")
                         return;
@@ -1118,7 +1111,7 @@ namespace WindowsFormsApp1
             if (listViewProcessUsr.SelectedItems.Count > 0)
             {
                 Form frm = Application.OpenForms["FormProcessUsr"];
-                if (frm is FormProcessUsr aTextNote)
+                if (frm is FormProcessUsr)
                 {
                     Console.WriteLine("already open ProcessUsr");
                     return;
@@ -1158,7 +1151,7 @@ namespace WindowsFormsApp1
             {
                 Thread.Sleep(200);
                 Form frm = Application.OpenForms["FormProcessUsr"];
-                if (frm is FormProcessUsr aTextNote)
+                if (frm is FormProcessUsr)
                 {
                     if (FormProcessUsr.Globals.ProcessUsrFullLoad == "True")
                         return;
@@ -1222,7 +1215,7 @@ namespace WindowsFormsApp1
             {
                 Thread.Sleep(200);
                 Form frm = Application.OpenForms["FormFarm"];
-                if (frm is FormFarm aTextNote)
+                if (frm is FormFarm)
                 {
                     if (FormFarm.Globals.FarmFullLoad == "True")
                         return;
