@@ -827,7 +827,7 @@ namespace WindowsFormsApp1
                     using (StreamReader reader = new StreamReader(fs, Encoding.UTF8))
                     {
                         string lineCtxDDC;
-                        String DDCnotpresnt = "False";
+                        String DDCpresent = "False";
                         while ((lineCtxDDC = reader.ReadLine()) != null)
                         {
                             // The controller is compared case-insensitively with each saved line,
@@ -835,7 +835,7 @@ namespace WindowsFormsApp1
                             // once.
                             if (string.Equals(lineCtxDDC, comboBoxDDC.Text, StringComparison.CurrentCultureIgnoreCase))
                             {
-                                DDCnotpresnt = "True";
+                                DDCpresent = "True";
                                 break;
                             }
 
@@ -844,7 +844,7 @@ namespace WindowsFormsApp1
                         // for reading while it is written.
                         reader.Close();
 
-                        if (DDCnotpresnt == "False")
+                        if (DDCpresent == "False")
                         {
                             System.IO.File.AppendAllText(Globals.pathZalvefenFile, comboBoxDDC.Text + Environment.NewLine);
                         }
@@ -1183,7 +1183,7 @@ namespace WindowsFormsApp1
             Globals.DDC = comboBoxDDC.Text;
             // Changing the controller clears the form and reconnects straight away, so the farm
             // name always matches the selected controller.
-            pictureBox7_Click(pictureBox6, null);
+            pictureBox7_Click(pictureBox7, null);
         }
 
         private void backgroundSearchUsr_DoWork(object sender, DoWorkEventArgs e)

@@ -21,7 +21,7 @@ namespace WindowsFormsApp1
             this.textBoxTotalDeskt = new System.Windows.Forms.TextBox();
             this.labelTotDesk = new System.Windows.Forms.Label();
             this.textBoxTotalApps = new System.Windows.Forms.TextBox();
-            this.labelTotDeskt = new System.Windows.Forms.Label();
+            this.labelTotApps = new System.Windows.Forms.Label();
             this.textBoxDgPublishName = new System.Windows.Forms.TextBox();
             this.labelPublishName = new System.Windows.Forms.Label();
             this.textBoxDgDeliType = new System.Windows.Forms.TextBox();
@@ -118,16 +118,16 @@ namespace WindowsFormsApp1
             this.textBoxTotalApps.TabIndex = 23;
             this.textBoxTotalApps.TabStop = false;
             // 
-            // labelTotDeskt
+            // labelTotApps
             // 
-            this.labelTotDeskt.AutoSize = true;
-            this.labelTotDeskt.ForeColor = System.Drawing.Color.White;
-            this.labelTotDeskt.Location = new System.Drawing.Point(8, 123);
-            this.labelTotDeskt.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.labelTotDeskt.Name = "labelTotDeskt";
-            this.labelTotDeskt.Size = new System.Drawing.Size(90, 13);
-            this.labelTotDeskt.TabIndex = 22;
-            this.labelTotDeskt.Text = "Total applications";
+            this.labelTotApps.AutoSize = true;
+            this.labelTotApps.ForeColor = System.Drawing.Color.White;
+            this.labelTotApps.Location = new System.Drawing.Point(8, 123);
+            this.labelTotApps.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.labelTotApps.Name = "labelTotApps";
+            this.labelTotApps.Size = new System.Drawing.Size(90, 13);
+            this.labelTotApps.TabIndex = 22;
+            this.labelTotApps.Text = "Total applications";
             // 
             // textBoxDgPublishName
             // 
@@ -529,7 +529,7 @@ namespace WindowsFormsApp1
             this.Controls.Add(this.textBoxTotalDeskt);
             this.Controls.Add(this.labelTotDesk);
             this.Controls.Add(this.textBoxTotalApps);
-            this.Controls.Add(this.labelTotDeskt);
+            this.Controls.Add(this.labelTotApps);
             this.Controls.Add(this.textBoxDgPublishName);
             this.Controls.Add(this.labelPublishName);
             this.Controls.Add(this.textBoxDgDeliType);
@@ -556,7 +556,7 @@ namespace WindowsFormsApp1
         private System.Windows.Forms.TextBox textBoxTotalDeskt;
         private System.Windows.Forms.Label labelTotDesk;
         private System.Windows.Forms.TextBox textBoxTotalApps;
-        private System.Windows.Forms.Label labelTotDeskt;
+        private System.Windows.Forms.Label labelTotApps;
         private System.Windows.Forms.TextBox textBoxDgPublishName;
         private System.Windows.Forms.Label labelPublishName;
         private System.Windows.Forms.TextBox textBoxDgDeliType;
